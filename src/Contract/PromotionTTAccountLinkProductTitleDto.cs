@@ -1,0 +1,20 @@
+using JALNOREL.Utility.Domain;
+
+namespace JALNOREL.Promotion.Contract
+{
+    using Client = JALNOREL.Utility.Client;
+    using Domain = JALNOREL.Utility.Domain;
+
+    public class PromotionTTAccountLinkProductTitleDto : EntityDto
+    {
+        public virtual int PromotionTTAccountId { get; set; }
+
+        public virtual int? PrimaryAccountId { get; set; }
+
+        public virtual string Title { get; set; } = string.Empty;
+
+        public virtual string PromotionTTAccountName { get; set; } = string.Empty;
+
+        public virtual string PrimaryAccountName { get; set; } = string.Empty;
+    }
+}
