@@ -3,7 +3,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Client = JALNOREL.Utility.Client;
     using Domain = JALNOREL.Utility.Domain;
 
     /// <summary>

@@ -4,7 +4,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Client = JALNOREL.Utility.Client;
     using Domain = JALNOREL.Utility.Domain;
 
     /// <summary>

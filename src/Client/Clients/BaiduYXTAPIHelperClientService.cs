@@ -1,8 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.IOC;
 using JALNOREL.Utility.Security;
-using JALNOREL.Promotion.Contract.Dto;
 using JALNOREL.Promotion.Contract.QueryDto;
 using JALNOREL.Promotion.Contract.PostDto;
 

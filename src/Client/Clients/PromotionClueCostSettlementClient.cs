@@ -1,6 +1,5 @@
 using Microsoft.AspNetCore.Mvc;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.IOC;
 using JALNOREL.Promotion.Contract;
 using JALNOREL.Promotion.Contract.QueryDto;
 using JALNOREL.Promotion.Contract.PostDto;

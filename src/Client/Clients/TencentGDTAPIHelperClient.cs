@@ -3,7 +3,6 @@ using JALNOREL.Promotion.Contract;
 using JALNOREL.Promotion.Contract.PostDto;
 using JALNOREL.Promotion.Contract.QueryDto;
 using JALNOREL.Utility.Domain;
-using Spring.Util;
 
 namespace JALNOREL.Promotion.Client.Clients
 {

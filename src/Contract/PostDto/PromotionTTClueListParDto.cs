@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Helper;
 
 namespace JALNOREL.Promotion.Contract.PostDto
 {
