@@ -31,9 +31,7 @@ namespace JALNOREL.Promotion.Client.Clients
         }
         public PagedList<PromotionTTAccountLinkProductTitleDto> GetObjectListByAccountId(int accountId)
         {
-            // The path reuses the GetObjectListByPrimaryAccountId action but sends an accountId
-            // query parameter, so the server action decides what that parameter means.
-            return HttpClient.GetForObject<PagedList<PromotionTTAccountLinkProductTitleDto>>(Method($"{nameof(GetObjectListByPrimaryAccountId)}?accountId={{accountId}}"), accountId);
+            return HttpClient.GetForObject<PagedList<PromotionTTAccountLinkProductTitleDto>>(Method($"{nameof(GetObjectListByAccountId)}?accountId={{accountId}}"), accountId);
         }
         public ResultTDto<PromotionTTAccountLinkProductTitleDto> Get(int id)
         {

@@ -42,9 +42,7 @@ namespace JALNOREL.Promotion.Client.Clients
 
         public EntityDto Delete(GenericDeletePostDto pars)
         {
-            // The action name sent here is the route segment the server must expose. It is not the
-            // method's own name.
-            return HttpClient.PostForObject<EntityDto>(Method("GenericDeletePostDto"), pars);
+            return HttpClient.PostForObject<EntityDto>(Method("Delete"), pars);
         }
 
         /// <summary>
