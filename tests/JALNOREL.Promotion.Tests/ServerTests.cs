@@ -16,9 +16,9 @@ public abstract class ServerTests
 
     protected static readonly StandInServer Server = StandInServer.Start("http://127.0.0.1:0", Key);
 
-    protected static T Client<T>(string key = Key) where T : PromotionBaseRestClient, new()
+    protected static T Client<T>() where T : PromotionBaseRestClient, new()
     {
-        return new T { HttpClient = new RestTemplate(Server.Url + "/"), APIAuthKey = key };
+        return new T { HttpClient = new RestTemplate(Server.Url + "/"), APIAuthKey = Key };
     }
 
     protected static ReceivedRequest Last => Server.Requests.Last();
