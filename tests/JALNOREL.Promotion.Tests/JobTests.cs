@@ -263,6 +263,8 @@ public class JobTests : ServerTests
         Assert.Equal(("/TencentGDTAPIHelper/GDTOAuthCallBack", "?authorization_code=code&shopPlatformId=16"), (Last.Path, Last.Query));
         client.Conversion(new GDTConversionPostDto { ClueId = "C-2", OrderNumber = "O-1", ActionType = "login" });
         Assert.Equal("login", (string)LastBody["ActionType"]);
+        client.ReportUserActions(new GDTReportUserActionsPostDto { Action_type = ActionTypeDto.STAY_PAY_30 });
+        Assert.Equal("STAY_PAY_30", ((ActionTypeDto)(int)LastBody["Action_type"]).ToString());
     }
 
     [Fact]

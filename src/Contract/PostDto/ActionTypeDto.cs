@@ -48,6 +48,6 @@ namespace JALNOREL.Promotion.Contract.PostDto
         /// <summary>
         /// 30天未支付成功
         /// </summary>
-        STAY_PAY_30 = 63
+        STAY_PAY_30 = 64
     }
 }
