@@ -29,9 +29,7 @@ namespace JALNOREL.Promotion.Client.Clients
 
         public EntityDto Check(PromotionTTClueBlacklistCheckPostDto pars)
         {
-            // The interpolation only wraps nameof, so the path is the same as
-            // Method(nameof(Check)).
-            return HttpClient.PostForObject<EntityDto>(Method($"{nameof(Check)}"), pars);
+            return HttpClient.PostForObject<EntityDto>(Method(nameof(Check)), pars);
         }
 
         /// <summary>

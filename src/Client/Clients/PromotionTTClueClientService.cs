@@ -2,6 +2,7 @@ using DotNetCore.CAP;
 using JALNOREL.Promotion.Contract;
 using JALNOREL.Promotion.Contract.PostDto;
 using JALNOREL.Promotion.Contract.QueryDto;
+using JALNOREL.Promotion.Utility;
 using JALNOREL.Utility.Domain;
 using System;
 using System.Collections.Generic;
@@ -339,12 +340,12 @@ namespace JALNOREL.Promotion.Client.Clients
             // reaches the bus.
             if (pars == null)
             {
-                throw new Exception($"参数pars不能为空");
+                throw new Exception("参数pars不能为空");
             }
 
             // The topic name must match the subscriber's name exactly. CAP routes by this string,
             // so a rename on one side alone means no one receives the message.
-            capPublisher.Publish<PromotionTTClueDeletePostDto>("JALNOREL.Promotion.RemovePassiveFanPromotionTTClue", pars);
+            capPublisher.Publish<PromotionTTClueDeletePostDto>(MCConst.CapQueueName_RemovePassiveFanPromotionTTClue, pars);
         }
     }
 }
