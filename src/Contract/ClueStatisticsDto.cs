@@ -14,7 +14,7 @@ namespace JALNOREL.Promotion.Contract
         public int Count { get; set; }//线索量
         public decimal CluePrice { get; set; }//线索单价
         //线索总额
-        public decimal ClueTotal => (decimal)Count * CluePrice;
+        public decimal ClueTotal => Count * CluePrice;
         public int Converting { get; set; }//转粉
         public int DisagreeAddWechat { get; set; }//拒绝加微
         public int AgreeAddWechat { get; set; }//同意加微

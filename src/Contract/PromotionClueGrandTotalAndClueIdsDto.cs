@@ -3,8 +3,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Domain = JALNOREL.Utility.Domain;
-
     /// <summary>
     /// Summed amount together with the ids of the leads that contribute to it.
     /// </summary>

@@ -3,8 +3,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Domain = JALNOREL.Utility.Domain;
-
     /// <summary>
     /// Supplier of ad accounts. RebateRate is a percentage used by the account and put-log rebate
     /// formulas.

@@ -2,8 +2,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Domain = JALNOREL.Utility.Domain;
-
     public class PromotionTTAccountLinkProductTitleDto : EntityDto
     {
         public virtual int PromotionTTAccountId { get; set; }

@@ -3,8 +3,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Domain = JALNOREL.Utility.Domain;
-
     public class PromotionTTAccountLinkWechatInfoDto : EntityDto
     {
         public virtual int PromotionTTAccountId { get; set; }

@@ -3,8 +3,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Domain = JALNOREL.Utility.Domain;
-
     /// <summary>
     /// One point adjustment. PointTotal is stored rather than computed from OriPoint and OPPoint,
     /// so the writer must keep them consistent.

@@ -3,8 +3,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Domain = JALNOREL.Utility.Domain;
-
     /// <summary>
     /// Daily spend log for an account. Id is nullable so that unsaved entries can be carried
     /// without a key.

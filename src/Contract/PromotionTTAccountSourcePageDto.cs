@@ -4,8 +4,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Domain = JALNOREL.Utility.Domain;
-
     /// <summary>
     /// Monthly statistics for one landing page of an account, with derived ratios and lead-level
     /// shares.
@@ -54,7 +52,7 @@ namespace JALNOREL.Promotion.Contract
         /// Orders per unit of lead spend (CluePrice × ClueCount); for example, 5000 / (50 × 20)
         /// gives "1:5.00". A zero spend returns "1:0".
         /// </summary>
-        public virtual string ProductionRatio => CluePrice * ClueCount > 0 ? $"1:{OrderTotal / (decimal)(CluePrice * ClueCount):0.00}" : "1:0";
+        public virtual string ProductionRatio => CluePrice * ClueCount > 0 ? $"1:{OrderTotal / (CluePrice * ClueCount):0.00}" : "1:0";
 
         /// <summary>
         /// Order total per fan, rounded to two places; zero fans give 0.
@@ -67,23 +65,23 @@ namespace JALNOREL.Promotion.Contract
         /// Each level rate is a percentage string: 3 of 12 leads gives "25.00". It is "-" when
         /// ClueCount is 0, and the rates need not sum to 100.
         /// </summary>
-        public virtual string NoLevelClueCountRate => ClueCount > 0 ? ((double)NoLevelClueCount / (double)ClueCount * 100).ToString("0.00") : "-";
+        public virtual string NoLevelClueCountRate => ClueCount > 0 ? ((double)NoLevelClueCount / ClueCount * 100).ToString("0.00") : "-";
 
         public virtual int LevelAClueCount { get; set; }
 
-        public virtual string LevelAClueCountRate => ClueCount > 0 ? ((double)LevelAClueCount / (double)ClueCount * 100).ToString("0.00") : "-";
+        public virtual string LevelAClueCountRate => ClueCount > 0 ? ((double)LevelAClueCount / ClueCount * 100).ToString("0.00") : "-";
 
         public virtual int LevelBClueCount { get; set; }
 
-        public virtual string LevelBClueCountRate => ClueCount > 0 ? ((double)LevelBClueCount / (double)ClueCount * 100).ToString("0.00") : "-";
+        public virtual string LevelBClueCountRate => ClueCount > 0 ? ((double)LevelBClueCount / ClueCount * 100).ToString("0.00") : "-";
 
         public virtual int LevelCClueCount { get; set; }
 
-        public virtual string LevelCClueCountRate => ClueCount > 0 ? ((double)LevelCClueCount / (double)ClueCount * 100).ToString("0.00") : "-";
+        public virtual string LevelCClueCountRate => ClueCount > 0 ? ((double)LevelCClueCount / ClueCount * 100).ToString("0.00") : "-";
 
         public virtual int LevelADlueCount { get; set; }
 
-        public virtual string LevelADlueCountRate => ClueCount > 0 ? ((double)LevelADlueCount / (double)ClueCount * 100).ToString("0.00") : "-";
+        public virtual string LevelADlueCountRate => ClueCount > 0 ? ((double)LevelADlueCount / ClueCount * 100).ToString("0.00") : "-";
 
         public virtual string Note { get; set; }
 

@@ -3,8 +3,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Domain = JALNOREL.Utility.Domain;
-
     /// <summary>
     /// Member of a source page with a share Rate. The URL, plan and module are read through the
     /// parent page.

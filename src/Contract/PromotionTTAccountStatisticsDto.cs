@@ -190,7 +190,7 @@ namespace JALNOREL.Promotion.Contract
                 {
                     return $"1:{(this.OrderTotal / this.Rebate).ToString("0.00")}";
                 }
-                return $"1:0";
+                return "1:0";
             }
         }
     }

@@ -3,8 +3,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Domain = JALNOREL.Utility.Domain;
-
     /// <summary>
     /// Blocked phone number; SubmitCount records how many submissions it has made.
     /// </summary>

@@ -4,8 +4,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Domain = JALNOREL.Utility.Domain;
-
     /// <summary>
     /// One incoming lead. The JsonIgnore members keep raw data, the account and the extension out
     /// of serialized output.

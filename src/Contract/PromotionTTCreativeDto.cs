@@ -4,8 +4,6 @@ using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Promotion.Contract
 {
-    using Domain = JALNOREL.Utility.Domain;
-
     /// <summary>
     /// Creative id tied to an account, with the time and user of its last update.
     /// </summary>

@@ -109,11 +109,11 @@ public class PromotionTTAccountPutLogPostDto
         /// </summary>
         public static decimal ToDecimal(string s,decimal defaultValue)
         {
-            if(!decimal.TryParse(s, out decimal o))
+            if(!decimal.TryParse(s, out decimal result))
             {
                 return defaultValue;
             }
-            return o;
+            return result;
         }
 
         public virtual int PromotionSupplierId { get; set; }
