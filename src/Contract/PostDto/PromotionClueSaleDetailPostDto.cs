@@ -16,7 +16,7 @@ namespace JALNOREL.Promotion.Contract.PostDto
         /// Required, and validation rejects names longer than 100 characters.
         /// </summary>
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage =("使用单位不能为空" ))]
-        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = ("使用单位长度不能超过100" ))]
+        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = "使用单位长度不能超过100")]
         public string UseDepartmentName { get; set; }
 
         /// <summary>
@@ -37,13 +37,13 @@ namespace JALNOREL.Promotion.Contract.PostDto
         /// Required, and validation rejects names longer than 100 characters.
         /// </summary>
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage =("部门名称不能为空" ))]
-        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = ("部门名称长度不能超过100" ))]
+        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = "部门名称长度不能超过100")]
         public string DepartmentName { get; set; }
 
         public int UserId { get; set; }
 
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage =("用户名称不能为空" ))]
-        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = ("用户名称长度不能超过100" ))]
+        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = "用户名称长度不能超过100")]
         public string UserName { get; set; }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace JALNOREL.Promotion.Contract.PostDto
         /// 使用单位
         /// </summary>
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage =("使用单位不能为空" ))]
-        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = ("使用单位长度不能超过100" ))]
+        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = "使用单位长度不能超过100")]
         public string UseDepartmentName { get; set; }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace JALNOREL.Promotion.Contract.PostDto
         /// 修改人
         /// </summary>
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage =("修改人员不能为空" ))]
-        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = ("修改人员长度不能超过100" ))]
+        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = "修改人员长度不能超过100")]
         public string ModifyUserName { get; set; }
 
         /// <summary>

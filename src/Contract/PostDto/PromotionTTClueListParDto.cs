@@ -16,12 +16,12 @@ namespace JALNOREL.Promotion.Contract.PostDto
         /// <summary>
         /// Validation rejects operator names longer than 100 characters.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = ("操作人员长度不能超过100" ))]
+        [System.ComponentModel.DataAnnotations.MaxLength(100, ErrorMessage = "操作人员长度不能超过100")]
         public string OpUser { get; set; }
         /// <summary>
         /// Validation rejects notes longer than 50 characters.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.MaxLength(50, ErrorMessage = ("操作备注长度不能超过50" ))]
+        [System.ComponentModel.DataAnnotations.MaxLength(50, ErrorMessage = "操作备注长度不能超过50")]
         public string OpNote { get; set; }
 
     }
@@ -158,7 +158,7 @@ namespace JALNOREL.Promotion.Contract.PostDto
 
         /// </summary>
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage =("创意Id不能为空" ))]
-        [System.ComponentModel.DataAnnotations.MaxLength(400, ErrorMessage = ("创意Id长度不能超过400" ))]
+        [System.ComponentModel.DataAnnotations.MaxLength(400, ErrorMessage = "创意Id长度不能超过400")]
         [Description("创意Id")]
         public virtual string CreativeId { get; set; } = string.Empty;
 
@@ -168,7 +168,7 @@ namespace JALNOREL.Promotion.Contract.PostDto
 
         /// </summary>
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage =("更新人员不能为空" ))]
-        [System.ComponentModel.DataAnnotations.MaxLength(400, ErrorMessage = ("更新人员长度不能超过400" ))]
+        [System.ComponentModel.DataAnnotations.MaxLength(400, ErrorMessage = "更新人员长度不能超过400")]
         [Description("更新人员")]
         public virtual string UpdateUserName { get; set; } = string.Empty;
 
@@ -177,7 +177,7 @@ namespace JALNOREL.Promotion.Contract.PostDto
         /// 更新时间
 
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Required(ErrorMessage = ("更新时间不能为空"))]
+        [System.ComponentModel.DataAnnotations.Required(ErrorMessage = "更新时间不能为空")]
         [Description("更新时间")]
         public virtual DateTime UpdateTime { get; set; } = new DateTime(1900, 1, 1);
     }
